@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using RomeControlWrapper;
 using System.IO.Ports;
 using System.Xml.Serialization;
 
@@ -347,6 +346,7 @@ namespace CustomerSW
             this.menuDefBSBtn.TabIndex = 2;
             this.menuDefBSBtn.Text = "Menu Defaults";
             this.menuDefBSBtn.UseVisualStyleBackColor = false;
+            this.menuDefBSBtn.Click += new System.EventHandler(this.menuDefBSBtn_Click);
             // 
             // label4
             // 

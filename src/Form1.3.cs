@@ -538,8 +538,9 @@ namespace CustomerSW
 
                 string gsRawPN = getRawPN();
                 // With the keep-PN box checked, the part number captured at the start is written
-                // back when the device reports a different one.
-                if (gsRawPN != gsInitRrawPN && savPnChkBx.Checked)
+                // back when the device reports a different one. When none was captured (rdDevice
+                // clears it), there is nothing to write back.
+                if (gsRawPN != gsInitRrawPN && savPnChkBx.Checked && gsInitRrawPN != "")
                 {
                     gsRawPN = gsInitRrawPN;
                     setRawPN(gsRawPN);

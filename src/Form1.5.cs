@@ -1104,8 +1104,12 @@ namespace CustomerSW
           break;
       }
       // Process.Start opens the link in the system's default browser. The link is chosen by the
-      // brand code.
-      Process.Start(url);
+      // brand code. Mono on Linux no longer hands a URL given alone to the desktop's opener (mono
+      // issue 19836), so there the opener is named.
+      if (Environment.OSVersion.Platform == PlatformID.Unix)
+        Process.Start("xdg-open", url);
+      else
+        Process.Start(url);
     }
 
     private void getRawPNbtn_Click(object sender, EventArgs e)

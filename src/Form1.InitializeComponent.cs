@@ -273,6 +273,7 @@ namespace CustomerSW
             dectNarrowRBtn.TabStop = true;
             dectNarrowRBtn.Text = "Narrow Band";
             dectNarrowRBtn.UseVisualStyleBackColor = true;
+            dectNarrowRBtn.CheckedChanged += new System.EventHandler(dectNarrowRBtn_CheckedChanged);
             //
             //dectWideRBtn
             //
@@ -285,7 +286,7 @@ namespace CustomerSW
             dectWideRBtn.TabStop = true;
             dectWideRBtn.Text = "Wide Band";
             dectWideRBtn.UseVisualStyleBackColor = true;
-            dectWideRBtn.CheckedChanged += new System.EventHandler(dectWideRBtn_CheckedChanged_1);
+            dectWideRBtn.CheckedChanged += new System.EventHandler(dectWideRBtn_CheckedChanged);
             //
             //label64
             //

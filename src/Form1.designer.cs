@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using Microsoft.VisualBasic;
-using RomeControlWrapper;
 namespace CustomerSW
 {
 	public partial class Form1 : System.Windows.Forms.Form
@@ -281,6 +280,7 @@ namespace CustomerSW
 			this.menuDefBtn.Text = "Menu Defaults";
 			this.menuDefBtn.UseVisualStyleBackColor = false;
 			this.menuDefBtn.Visible = false;
+			this.menuDefBtn.Click += new System.EventHandler(this.menuDefBtn_Click);
 			//
 			//label13
 			//
