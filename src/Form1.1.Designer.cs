@@ -973,8 +973,8 @@ namespace CustomerSW
             // 
             // customizePanel
             // 
-            this.customizePanel.Controls.Add(this.panel3);
             this.customizePanel.Controls.Add(this.panel5);
+            this.customizePanel.Controls.Add(this.panel3);
             this.customizePanel.Controls.Add(this.volumePnl);
             this.customizePanel.Controls.Add(this.listenThruPnl);
             this.customizePanel.Controls.Add(this.micPnl);

@@ -270,8 +270,6 @@ namespace CustomerSW
         private void getFinishedGoodDate()
         {
             ProdDateLbl.Text = readText(deviceParam.FINISHED_GOOD_DATE);
-            ProdDateLbl.Visible = true;
-            label49.Visible = true;
         }
 
         private void getFactoryDefaultMenuDef()

@@ -170,18 +170,18 @@ namespace CustomerSW
             int startUpChannel = iStartUpChan;
 
             LtStartUpChkBx.Checked = startUpLt;
-            showLevel(startUpLt ? startUpLT : ucLtLvl, () => LtStartUpChkBx.Checked ? startUpLT : ucLtLvl,
+            showLevel(startUpLt ? deviceParam.LT_STARTUP : deviceParam.LT_LEVEL,
                 ltOffRBtn, ltOneRBtn, ltTwoRBtn, ltThreeRBtn, ltFourRBtn, ltMaxRBtn);
             volStartupConfChkBx.Checked = startUpVolume;
-            showLevel(startUpVolume ? startUpVol : ucVolLvl, () => volStartupConfChkBx.Checked ? startUpVol : ucVolLvl,
+            showLevel(startUpVolume ? deviceParam.VOLUME_STARTUP : deviceParam.VOLUME,
                 VolMin_RB, Vol1_RB, Vol2_RB, Vol3_RB, Vol4_RB, Vol5_RB, VolMax_RB);
-            showLevel(ucMicLvl, () => ucMicLvl, micOnRBtn, micAuto1RBtn, micAuto2RBtn, micAuto3RBtn, mic80RBtn,
+            showLevel(deviceParam.MIC_LEVEL, micOnRBtn, micAuto1RBtn, micAuto2RBtn, micAuto3RBtn, mic80RBtn,
                 micAutoNRBtn, mic90RBtn, mic95RBtn, mic100RBtn, mic110RBtn, micFC4RBtn, micFC5RBtn, micFC6RBtn, micOffRBtn);
-            showLevel(ucRadSet, () => ucRadSet, radioVoxRBtn, radioPTTRBtn, intVoxRBtn, intPTTRBtn, intTogRBtn);
-            showLevel(ucDosSet, () => ucDosSet, dosOffRBtn, dosOnRBtn);
-            showLevel(ucDectSet, () => ucDectSet, dectNarrowRBtn, dectWideRBtn);
-            showLevel(ucRegEnable, () => ucRegEnable, RegDisableRadioBtn, RegEnableRadioBtn);
-            showLevel(ucMultiBase, () => ucMultiBase, MultiBaseDisableBtn, MultiBaseAutoBtn, MultiBase2BaseBtn,
+            showLevel(deviceParam.RADIO, radioVoxRBtn, radioPTTRBtn, intVoxRBtn, intPTTRBtn, intTogRBtn);
+            showLevel(deviceParam.DOSIMETER, dosOffRBtn, dosOnRBtn);
+            showLevel(deviceParam.DECT_BAND, dectNarrowRBtn, dectWideRBtn);
+            showLevel(deviceParam.REGISTRATION, RegEnableRadioBtn, RegDisableRadioBtn);
+            showLevel(deviceParam.MULTI_BASE, MultiBaseDisableBtn, MultiBaseAutoBtn, MultiBase2BaseBtn,
                 MultiBase3BaseBtn, MultiBase4BaseBtn);
             (bDectOutAux ? dectOutAuxOnRBtn : dectOutAuxOffRBtn).Checked = true;
             ((gucDiagBits & 16) != 0 ? AutoShutdownDisableBtn : AutoShutdownEnableBtn).Checked = true;
@@ -199,23 +199,27 @@ namespace CustomerSW
         }
 
         /// <summary>
-        /// Checks each button in turn until the field its handler sets holds level.
+        /// Checks each button in turn until the level field, which the buttons' handlers set,
+        /// holds its value again; the field is cleared to another value before each try.
         /// </summary>
-        private void showLevel(byte level, Func<byte> field, params RadioButton[] buttons)
+        private void showLevel(deviceParam id, params RadioButton[] buttons)
         {
+            byte level = menuLevel(id);
             foreach (RadioButton button in buttons)
             {
                 button.Checked = false;
             }
             foreach (RadioButton button in buttons)
             {
+                menuLevel(id) = (byte)~level;
                 button.Checked = true;
-                if (field() == level)
+                if (menuLevel(id) == level)
                 {
                     return;
                 }
             }
             buttons.Last().Checked = false;
+            menuLevel(id) = level;
         }
 
         /// <summary>

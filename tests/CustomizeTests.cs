@@ -32,6 +32,28 @@ namespace CustomerSW.Tests
         }
 
         [Fact]
+        public void ReadMenusChecksTheButtonsOfEveryLevel()
+        {
+            using (var device = new StandIn())
+            {
+                device.Set(("REGISTRATION", "\u0000"), ("MIC_LEVEL", "\u0008"), ("LT_LEVEL", "\u0005"), ("VOLUME", "\u0006"),
+                    ("RADIO", "\u0003"), ("DOSIMETER", "\u0000"), ("DECT_OUT_AUX", "\u0001"), ("MULTI_BASE", "\u0003"));
+                Ui.Run(form =>
+                {
+                    Ui.FindAndCustomize(form);
+                    foreach (string button in new[] { "RegDisableRadioBtn", "mic100RBtn", "ltFourRBtn", "VolMax_RB", "intPTTRBtn",
+                        "dosOffRBtn", "dectOutAuxOnRBtn", "MultiBase3BaseBtn" })
+                    {
+                        Assert.True(Ui.Get<RadioButton>(form, button).Checked, button);
+                    }
+                    Assert.Empty(Ui.ClickAndWait(form, "writeMenuBtn"));
+                });
+                Assert.Equal(new byte[] { 0 }, device.GetBytes("REGISTRATION"));
+                Assert.Equal(new byte[] { 8 }, device.GetBytes("MIC_LEVEL"));
+            }
+        }
+
+        [Fact]
         public void MenuDefaultsShowsTheModelsDefaultsFile()
         {
             using (new StandIn())
@@ -46,6 +68,7 @@ namespace CustomerSW.Tests
                     Assert.True(Ui.Get<RadioButton>(form, "ltOneRBtn").Checked);
                     Assert.True(Ui.Get<RadioButton>(form, "Vol4_RB").Checked);
                     Assert.True(Ui.Get<RadioButton>(form, "MultiBaseAutoBtn").Checked);
+                    Assert.True(Ui.Get<RadioButton>(form, "RegEnableRadioBtn").Checked);
                 });
             }
         }
