@@ -147,6 +147,7 @@ namespace CustomerSW
                 }
 
                 byte[] reply = new byte[3 + 3 + 255 + 1];
+                reply[0] = reply[1] = reply[2] = 0xFF;
                 try
                 {
                     int synced = 0;

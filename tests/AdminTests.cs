@@ -35,6 +35,9 @@ namespace CustomerSW.Tests
                     Assert.Single(Ui.Click(form, "updateSNBtn"));
                     Ui.Get<TextBox>(form, "PN_textBox").Text = "101-0340-77";
                     Assert.Empty(Ui.Click(form, "setRawPNbtn"));
+                    Ui.Get<TextBox>(form, "IPEI_txtBx").Text = "02:3A:11:8C:77";
+                    Assert.Empty(Ui.Click(form, "WrDeviceInfoBtn"));
+                    Assert.Equal("02:3A:11:8C:77", Ui.Text(form, "adminIPEILbl"));
                 });
                 device.Stop();
                 device.Start();
@@ -44,6 +47,7 @@ namespace CustomerSW.Tests
                     Assert.Equal("2230BK1J02A9999", Ui.Text(form, "snTxtBx"));
                     Assert.Equal("101-0340-77", Ui.Text(form, "prgDevicePN"));
                     Assert.Equal("102-0670-11", Ui.Text(form, "derivedDevicePN"));
+                    Assert.Equal("02:3A:11:8C:77", Ui.Text(form, "progIPEILbl"));
                 });
             }
         }
@@ -66,6 +70,32 @@ namespace CustomerSW.Tests
                     Assert.Equal("Complete.", Ui.Get<ListBox>(form, "adminLstBx").Items.Cast<string>().Last());
                 });
                 Assert.Equal("101-0340-77", device.Get("RAW_PN"));
+            }
+        }
+
+        [Fact]
+        public void DiagnosticsReachTheDeviceAndLogWhatTheyDid()
+        {
+            using (var device = new StandIn())
+            {
+                Ui.Run(form =>
+                {
+                    Ui.Click(form, "findDeviceBtn");
+                    Ui.Call(form, "adminBtn_Click", null, null);
+                    Ui.Get<CheckBox>(form, "DectComsDebugCkBx").Checked = true;
+                    Assert.Empty(Ui.Click(form, "readCalsBtn"));
+                    Assert.Empty(Ui.Click(form, "rdSubscriptionsBtn"));
+                    Assert.Equal("02:3A:11:00:01", Ui.Text(form, "subscripLbl_1"));
+                    Assert.Empty(Ui.Click(form, "DfaultNVS_btn"));
+                    Assert.Equal("", device.Get("SUBSCRIPTION_1"));
+                    Assert.Empty(Ui.Click(form, "wrSubscriptionsbtn"));
+                    var log = Ui.Get<ListBox>(form, "adminLstBx").Items.Cast<string>().ToList();
+                    Assert.Contains("Cal 1: 0x1A", log);
+                    Assert.Contains("NVS defaulted", log);
+                    Assert.Contains(log, line => line.StartsWith("TX: FF-FF-FF-01-25-00"));
+                    Assert.Contains(log, line => line.StartsWith("RX: FF-FF-FF-01-00-08-1A-22"));
+                });
+                Assert.Equal("02:3A:11:00:01", device.Get("SUBSCRIPTION_1"));
             }
         }
 
