@@ -281,6 +281,8 @@ namespace CustomerSW
             addAdminDialog("Writing Device Info...");
             writeText(deviceParam.IPEI, IPEI_txtBx.Text);
             getDeviceInfo();
+            // Nothing to keep: the device's P/N, as Set P/N may have left it, stays as it is.
+            gsInitRrawPN = "";
             updateUI();
             addAdminDialog("Complete.");
         }

@@ -188,7 +188,9 @@ namespace CustomerSW
             manualBaseSelectComboBox.SelectedIndex = ucManualBase - 1;
             if (hasIP_Dect())
             {
-                initChannelList.SelectedIndex = (startUpConfig & 4) != 0 ? startUpChannel : iChTotal;
+                // "Disable", the entry after the channels, stands for a clear start-up bit.
+                startUpChannel = (startUpConfig & 4) != 0 ? startUpChannel : iChTotal;
+                initChannelList.SelectedIndex = startUpChannel;
             }
 
             for (int i = 0; i < menuLevels.Length; i++)
@@ -251,9 +253,8 @@ namespace CustomerSW
                 switch ((int)e.Argument)
                 {
                     case READ_MENUS:
+                        // readMenuBtn_Click reads and shows the menus; the worker only runs the bar.
                         worker.ReportProgress(6);
-                        menuDefs = readParam(deviceParam.MENU_DEFS);
-                        fetchLevels();
                         worker.ReportProgress(5);
                         break;
                     case WRITE_MENUS:
@@ -268,8 +269,6 @@ namespace CustomerSW
                         break;
                     case READ_MENUS_BS:
                         worker.ReportProgress(6);
-                        ucBsMode = readLevel(deviceParam.BS_MODE);
-                        ucBsChan = readLevel(deviceParam.BS_CHANNEL);
                         worker.ReportProgress(7);
                         break;
                     case WRITE_MENUS_BS:

@@ -9,8 +9,6 @@ namespace CustomerSW
         private static void Main()
         {
             Application.EnableVisualStyles();
-            // A device that stops answering aborts what the user started; say so and carry on.
-            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message, "Evrira Configuration Utility");
             Application.Run(new Form1());
         }
     }

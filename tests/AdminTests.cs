@@ -31,6 +31,7 @@ namespace CustomerSW.Tests
                 {
                     Ui.Click(form, "findDeviceBtn");
                     Ui.Call(form, "adminBtn_Click", null, null);
+                    Ui.Click(form, "resDefBtn");
                     Ui.Get<TextBox>(form, "snTxtBx").Text = "2230BK1J02A9999";
                     Assert.Single(Ui.Click(form, "updateSNBtn"));
                     Ui.Get<TextBox>(form, "PN_textBox").Text = "101-0340-77";
@@ -122,6 +123,7 @@ namespace CustomerSW.Tests
         [Fact]
         public void ReadEepromWritesTheRegionsTheDeviceHolds()
         {
+            File.Delete("EEPROM_K1J02-A447-SN0014.txt");
             using (var device = new StandIn())
             {
                 Ui.Run(form =>

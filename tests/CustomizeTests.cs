@@ -100,6 +100,9 @@ namespace CustomerSW.Tests
                 Ui.Run(form =>
                 {
                     Ui.FindAndCustomize(form);
+                    Assert.Equal("Disable", Ui.Text(form, "initChannelList"));
+                    Assert.Empty(Ui.ClickAndWait(form, "writeMenuBtn"));
+                    Assert.Equal(0, device.GetBytes("STARTUP_CONFIG")[0] & 4);
                     Ui.Get<NumericUpDown>(form, "noOfChannelsUpDown").Value = 4;
                     Ui.Get<TextBox>(form, "TxtBoxExtension_4").Text = "6304";
                     Ui.Get<ComboBox>(form, "curChanCmboBx").SelectedIndex = 3;
