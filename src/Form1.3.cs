@@ -190,12 +190,11 @@ namespace CustomerSW
             len = (int)(bytes - bytes_Input);
             i = (int)0;
 
-            len = len - 1;
             if ((int)i < len)
             {
                 do
                 {
-                    result = string.Concat(result, bytes_Input[i]);
+                    result = string.Concat(result, (char)(byte)bytes_Input[i]);
                     i = unchecked((int)(i + 1));
                 }
                 while ((int)i < len);

@@ -529,6 +529,7 @@ namespace CustomerSW
             
             if (handleComsError() == false)
             {
+                file.Close();
                 return 0;
             }
         
@@ -549,6 +550,7 @@ namespace CustomerSW
                 
                 compareStr = file.ReadLine();
             }
+            file.Close();
 
             // No matching line was found before end of file. This case is shown as an available
             // update and returns 0 without parsing a revision.
@@ -646,9 +648,7 @@ namespace CustomerSW
                     if (name.Contains("VID_04D8") && name.Contains("PID_000A"))
                     {
 
-                        serialVID_PID = Registry.LocalMachine;
-                        serialVID_PID = serialVID_PID.OpenSubKey(ptNode);
-                        serialVID_PID = serialVID_PID.OpenSubKey(name); // VID and PID path
+                        serialVID_PID = key.OpenSubKey(name); // VID and PID path
                         subKeyNames = serialVID_PID.GetSubKeyNames();
                         for (j = 0; j < subKeyNames.Length; j++)
                         {
@@ -675,6 +675,8 @@ namespace CustomerSW
                             }
                             catch (Exception)
                             {
+                                if (serialPortAddress != null)
+                                    serialPortAddress.Close();
                             }
 
                         }
@@ -834,7 +836,7 @@ namespace CustomerSW
             if (s == "7340")
                 this.adminBtn.Visible = true;
             else
-                this.adminBtn.Visible = true;
+                this.adminBtn.Visible = false;
 
             this.label22.Visible = true;
             this.label47.Visible = true;

@@ -43,22 +43,21 @@ namespace CustomerSW
     {
       if (mic110RBtn.Checked)
       {
-        ucMicLvl = 9;
-      }
-      if (hasVOX95())
-      {
-        if (hasAUTOVOXENHANCED())
+        if (hasVOX95())
         {
-          ucMicLvl = 9;  // level 9
+          if (hasAUTOVOXENHANCED())
+          {
+            ucMicLvl = 9;  // level 9
+          }
+          else
+          {
+            ucMicLvl = 8;  // level 8
+          }
         }
         else
         {
-          ucMicLvl = 8;  // level 8
+          ucMicLvl = 7;  // level 7	
         }
-      }
-      else
-      {
-        ucMicLvl = 7;  // level 7	
       }
     }
 

@@ -202,7 +202,7 @@ internal partial class Module1
 
     internal static unsafe ushort WideNotEof(ushort* _Meta)
     {
-        return *_Meta;
+        return *_Meta != WideEof() ? *_Meta : (ushort)0;
     }
 
     internal static unsafe ushort WideIntToIntType(ushort* _Ch)
@@ -304,7 +304,6 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe std._Container_base12* ContainerAssign(std._Container_base12* self, std._Container_base12* other)
     {
-        *(int*)self = 0;
         return self;
     }
 

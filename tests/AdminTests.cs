@@ -19,6 +19,8 @@ namespace CustomerSW.Tests
                 Ui.Call(form, "adminTxtBx_KeyPress", password, new KeyPressEventArgs('\r'));
                 Assert.False(password.Visible);
                 Assert.False(Ui.Get<Button>(form, "adminBtn").Visible);
+                Ui.Call(form, "setAdminControls", "0000");
+                Assert.False(Ui.Get<Button>(form, "adminBtn").Visible);
             });
         }
 
