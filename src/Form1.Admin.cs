@@ -282,7 +282,7 @@ namespace CustomerSW
             writeText(deviceParam.IPEI, IPEI_txtBx.Text);
             getDeviceInfo();
             // Nothing to keep: the device's P/N, as Set P/N may have left it, stays as it is.
-            gsInitRrawPN = "";
+            gsInitRawPN = "";
             updateUI();
             addAdminDialog("Complete.");
         }

@@ -300,7 +300,7 @@ namespace CustomerSW
         [return: MarshalAs(UnmanagedType.U1)]
         private bool hasListenThrough()
         {
-            if ((int)(factoryDefaultMenuDefs[1] & Module1.LISTEN_THU_STATE) == 0)
+            if ((int)(factoryDefaultMenuDefs[1] & Module1.LISTEN_THRU_STATE) == 0)
             {
                 return false;
             }
@@ -539,9 +539,9 @@ namespace CustomerSW
                 // With the keep-PN box checked, the part number captured at the start is written
                 // back when the device reports a different one. When none was captured (rdDevice
                 // clears it), there is nothing to write back.
-                if (gsRawPN != gsInitRrawPN && savPnChkBx.Checked && gsInitRrawPN != "")
+                if (gsRawPN != gsInitRawPN && savPnChkBx.Checked && gsInitRawPN != "")
                 {
-                    gsRawPN = gsInitRrawPN;
+                    gsRawPN = gsInitRawPN;
                     setRawPN(gsRawPN);
                 }
                 prgDevicePN.Text = gsRawPN;
@@ -868,7 +868,7 @@ namespace CustomerSW
 
             EntTable[20] = "A";//"A00";
 
-            serialNum = getHandsetID2();
+            serialNum = getHandsetID();
 
             // IDs shorter than 15 characters give an empty result rather than a partial part
             // number.
@@ -998,7 +998,7 @@ namespace CustomerSW
             }
             else if (sPN == "490-4029-00")
             {
-                string hID = getHandsetID2();
+                string hID = getHandsetID();
                 // hID[3] and hID[4] are read below, so IDs shorter than 5 characters must be
                 // rejected first.
                 if (hID.Length < 5)

@@ -234,7 +234,7 @@ namespace CustomerSW
     {
       if (listenThruCkBx.Checked)
       {
-        menuDefs[(int)prodPrefsMenu.CHANNEL_FREQ_PAGE] |= Module1.LISTEN_THU_STATE;  // frequency
+        menuDefs[(int)prodPrefsMenu.CHANNEL_FREQ_PAGE] |= Module1.LISTEN_THRU_STATE;  // frequency
         if (getDeviceToggleType() == 2)
         {
           listenThruQLCkBx.Checked = true;
@@ -244,7 +244,7 @@ namespace CustomerSW
       {
         // Turning listen-through off also clears its quick-launch bit and bit 1 of startUpConfig.
         // The 0xFD mask turns 0x03 into 0x01, and the related controls are reset to match.
-        menuDefs[(int)prodPrefsMenu.CHANNEL_FREQ_PAGE] = (byte)(menuDefs[(int)prodPrefsMenu.CHANNEL_FREQ_PAGE] & ~Module1.LISTEN_THU_STATE); // frequency
+        menuDefs[(int)prodPrefsMenu.CHANNEL_FREQ_PAGE] = (byte)(menuDefs[(int)prodPrefsMenu.CHANNEL_FREQ_PAGE] & ~Module1.LISTEN_THRU_STATE); // frequency
         menuDefs[(int)prodPrefsMenu.CHANNEL_FREQ_PAGE] = (byte)(menuDefs[(int)prodPrefsMenu.CHANNEL_FREQ_PAGE] & ~Module1.CHANNEL_TOGGLE_QL);  // frequency
         startUpConfig &= 0xFD;
         listenThruQLCkBx.Checked = false;
@@ -498,7 +498,7 @@ namespace CustomerSW
       }
 
       // This clears any part number left over from an earlier write or reset before the new read.
-      gsInitRrawPN = "";
+      gsInitRawPN = "";
 
       getDeviceInfo();
 
@@ -586,7 +586,7 @@ namespace CustomerSW
     {
       // This records the part number before the worker writes, so it can be compared after the
       // device restarts.
-      gsInitRrawPN = getRawPN();
+      gsInitRawPN = getRawPN();
       backgroundWorker1.RunWorkerAsync(WRITE_PROGRAM);
     }
 
@@ -919,17 +919,17 @@ namespace CustomerSW
 
       // This must be captured before resetEEPROM, or the value that gets restored is the one after
       // the reset.
-      gsInitRrawPN = getRawPN();
+      gsInitRawPN = getRawPN();
       resetEEPROM();
       getDeviceInfo();
 
       string devicePn = getRawPN();
       // The reset can overwrite the part number, so it is read before the reset and written back
       // if the user asked to keep it.
-      if (devicePn != gsInitRrawPN && savPnChkBx.Checked)
+      if (devicePn != gsInitRawPN && savPnChkBx.Checked)
       {
-        devicePn = gsInitRrawPN;
-        setRawPN(gsInitRrawPN);
+        devicePn = gsInitRawPN;
+        setRawPN(gsInitRawPN);
       }
       prgDevicePN.Text = devicePn;
       PN_textBox.Text = devicePn;

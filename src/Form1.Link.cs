@@ -59,7 +59,7 @@ namespace CustomerSW
         private bool bDectComsDebug;
 
         private string sModel, sAppPN, sSerialNumber, userSerialNumber, sIPEI, sBlRev, sAppRev, sVPRev,
-            sBtRev, sDectFWRev, sDectCfgRev, sProdCfgRev, gsBrand = "", gsInitRrawPN = "", sNewAppRev;
+            sBtRev, sDectFWRev, sDectCfgRev, sProdCfgRev, gsBrand = "", gsInitRawPN = "", sNewAppRev;
         private int giProductType, giMenuStructure, QueryThreadResults, bootloaderState;
         private byte gucDiagBits;
         private byte[] factoryDefaultMenuDefs = new byte[4];
@@ -243,7 +243,7 @@ namespace CustomerSW
             return readText(deviceParam.APP_PN);
         }
 
-        private string getHandsetID2()
+        private string getHandsetID()
         {
             return readText(deviceParam.HANDSET_ID);
         }
@@ -283,7 +283,7 @@ namespace CustomerSW
             sModel = getModel();
             giProductType = getProductType();
             sAppPN = getHeadsetApNum();
-            sSerialNumber = getHandsetID2();
+            sSerialNumber = getHandsetID();
             userSerialNumber = readText(deviceParam.USER_SN);
             sIPEI = readText(deviceParam.IPEI);
             sBlRev = readText(deviceParam.BL_REV);

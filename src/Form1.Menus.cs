@@ -115,7 +115,7 @@ namespace CustomerSW
             rfBandAmCkBx.Checked = isSet(prodPrefsMenu.MISC_MENU, Module1.OP_MODE_AM);
             rssiQLCkBx.Checked = isSet(prodPrefsMenu.MISC_MENU, Module1.DECT_SIGNAL_QL);
             advMenuEnableCkBx.Checked = isSet(prodPrefsMenu.CHANNEL_FREQ_PAGE, Module1.ADVANCED_MENU);
-            listenThruCkBx.Checked = isSet(prodPrefsMenu.CHANNEL_FREQ_PAGE, Module1.LISTEN_THU_STATE);
+            listenThruCkBx.Checked = isSet(prodPrefsMenu.CHANNEL_FREQ_PAGE, Module1.LISTEN_THRU_STATE);
             ChannelEnableCkBx.Checked = isSet(prodPrefsMenu.CHANNEL_FREQ_PAGE, Module1.CHANNEL_SELECT_STATE);
             listenThruQLCkBx.Checked = isSet(prodPrefsMenu.CHANNEL_FREQ_PAGE, Module1.CHANNEL_TOGGLE_QL);
             micQLCkBx.Checked = isSet(prodPrefsMenu.CHANNEL_FREQ_PAGE, Module1.VOX_QL);

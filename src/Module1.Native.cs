@@ -61,7 +61,7 @@ internal partial class Module1
         aps, apq, apo, apm, apk, api, apg, ape, apc, apa, aoy, aow, aou, aos, aoq, aoo, aom, aok, aoi, aog,
         aoe, aoc, aoa, any, anu, anq, ank;
     internal static byte MAIN_MENU, LISTEN_THRU_MENU, VOX_MENU, RADIO_PTT_AM, DOSIMETER_AM, FW_REV_AM,
-        OP_MODE_AM, DECT_SIGNAL_QL, ADVANCED_MENU, CHANNEL_TOGGLE_QL, CHANNEL_SELECT_STATE, LISTEN_THU_STATE,
+        OP_MODE_AM, DECT_SIGNAL_QL, ADVANCED_MENU, CHANNEL_TOGGLE_QL, CHANNEL_SELECT_STATE, LISTEN_THRU_STATE,
         VOX_QL, REGISTRATION_ENABLE, PTT_OPERATION, MULTIMODE_CONFIG, ACTIVE_SUBSCRIPTION_QL;
     internal static unsafe _SP_DEVICE_INTERFACE_DETAIL_DATA_W* ans;
     internal static uint ano, anm;
@@ -178,7 +178,7 @@ internal partial class Module1
         InitAdvancedMenu();
         InitChannelToggleQl();
         InitChannelSelectState();
-        InitListenThuState();
+        InitListenThruState();
         InitVoxQl();
         InitRegistrationEnable();
         InitPttOperation();

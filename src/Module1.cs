@@ -1162,9 +1162,9 @@ internal partial class Module1
         CHANNEL_SELECT_STATE = 4;
     }
 
-    internal static void InitListenThuState()
+    internal static void InitListenThruState()
     {
-        LISTEN_THU_STATE = 8;
+        LISTEN_THRU_STATE = 8;
     }
 
     internal static void InitVoxQl()
