@@ -18,9 +18,7 @@ namespace std
     internal struct codecvt_base { }
     internal struct dw { }
     internal struct dx { }
-    internal struct dy { }
-    internal struct dz { }
-    internal struct ea { }
+    internal struct ctype<_Elem> { }
     internal struct error_category { }
     internal struct error_code { }
     internal struct error_condition { }
@@ -44,9 +42,9 @@ internal struct _SP_DEVICE_INTERFACE_DETAIL_DATA_W { }
 
 internal partial class Module1
 {
-    internal static vc_attributes.YesNoMaybe bpr, bpp, bpn;
-    internal static vc_attributes.AccessType bpl, bpj, bph, bpf;
-    internal static double bpd, bpb;
+    internal static vc_attributes.YesNoMaybe AttributeYes, AttributeNo, AttributeMaybe;
+    internal static vc_attributes.AccessType AccessNone, AccessRead, AccessWrite, AccessReadWrite;
+    internal static double Infinity, InfinityCopy;
     internal static int bhb, bgz, bgx, bgv, bgt, bgr, bgp, bgn, bgl, bgj, bgh, bgf, bgd, bgb, bfz, bfx, bfv,
         bft, bfr, bfp, bfn, bfl, bfj, bfh, bff, bfd, bfb, bez, bex, bev, bet, ber, bep, ben, bel, bej, beh,
         bef, bed, beb, bdz, bdx, bdv, bdt, bdr, bdp, bdn, bdl, bdj, bdh, bdf, bdd, bdb, bcz, bcx, bcv, bct,
@@ -63,7 +61,7 @@ internal partial class Module1
     internal static byte MAIN_MENU, LISTEN_THRU_MENU, VOX_MENU, RADIO_PTT_AM, DOSIMETER_AM, FW_REV_AM,
         OP_MODE_AM, DECT_SIGNAL_QL, ADVANCED_MENU, CHANNEL_TOGGLE_QL, CHANNEL_SELECT_STATE, LISTEN_THRU_STATE,
         VOX_QL, REGISTRATION_ENABLE, PTT_OPERATION, MULTIMODE_CONFIG, ACTIVE_SUBSCRIPTION_QL;
-    internal static unsafe _SP_DEVICE_INTERFACE_DETAIL_DATA_W* ans;
+    internal static unsafe _SP_DEVICE_INTERFACE_DETAIL_DATA_W* DeviceDetailData;
     internal static uint ano, anm;
 
     /// <summary>
@@ -374,22 +372,22 @@ internal partial class Module1
     internal static extern unsafe void __ExceptionPtrCopy(void* dest, void* src);
 
     [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe void fcu(std._Mutex* mutex);
+    internal static extern unsafe void _Mutex_Lock(std._Mutex* mutex);
 
     [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe void fcv(std._Mutex* mutex);
+    internal static extern unsafe void _Mutex_Unlock(std._Mutex* mutex);
 
     [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe void fcw(std._Mutex* mutex);
+    internal static extern unsafe void _Mutex_dtor(std._Mutex* mutex);
 
     [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void kbz(int lockId);
+    internal static extern void _Lockit_ctor(int lockId);
 
     [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void kby(int lockId);
+    internal static extern void _Lockit_dtor(int lockId);
 
     [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void fmt(int block);
+    internal static extern void delete_array(int block);
 
     [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe int _Tolower(int ch, _Ctypevec* table);

@@ -5,37 +5,37 @@ internal partial class Module1
 {
     internal static void InitAttributeYes()
     {
-        bpr = vc_attributes.YesNoMaybe.Yes;
+        AttributeYes = vc_attributes.YesNoMaybe.Yes;
     }
 
     internal static void InitAttributeNo()
     {
-        bpp = vc_attributes.YesNoMaybe.No;
+        AttributeNo = vc_attributes.YesNoMaybe.No;
     }
 
     internal static void InitAttributeMaybe()
     {
-        bpn = vc_attributes.YesNoMaybe.Maybe;
+        AttributeMaybe = vc_attributes.YesNoMaybe.Maybe;
     }
 
     internal static void InitAccessNone()
     {
-        bpl = vc_attributes.AccessType.NoAccess;
+        AccessNone = vc_attributes.AccessType.NoAccess;
     }
 
     internal static void InitAccessRead()
     {
-        bpj = vc_attributes.AccessType.Read;
+        AccessRead = vc_attributes.AccessType.Read;
     }
 
     internal static void InitAccessWrite()
     {
-        bph = vc_attributes.AccessType.Write;
+        AccessWrite = vc_attributes.AccessType.Write;
     }
 
     internal static void InitAccessReadWrite()
     {
-        bpf = vc_attributes.AccessType.ReadWrite;
+        AccessReadWrite = vc_attributes.AccessType.ReadWrite;
     }
 
     /// <summary>
@@ -43,30 +43,30 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MutexLock(std._Mutex* self)
     {
-        fcu(self);
+        _Mutex_Lock(self);
     }
 
     internal static unsafe void MutexUnlock(std._Mutex* self)
     {
-        fcv(self);
+        _Mutex_Unlock(self);
     }
 
     internal static unsafe void MutexDestroy(std._Mutex* self)
     {
-        fcw(self);
+        _Mutex_dtor(self);
     }
 
     internal static void InitInfinity()
     {
-        bpd = double.PositiveInfinity;
+        Infinity = double.PositiveInfinity;
     }
 
     /// <summary>
-    /// Copies bpd, so it must run after InitInfinity. Run earlier, bpb gets 0.
+    /// Copies Infinity, so it must run after InitInfinity. Run earlier, InfinityCopy gets 0.
     /// </summary>
     internal static void InitInfinityCopy()
     {
-        bpb = bpd;
+        InfinityCopy = Infinity;
     }
 
     /// <summary>
@@ -357,7 +357,7 @@ internal partial class Module1
             }
             finally
             {
-                kbz(lockId);
+                _Lockit_ctor(lockId);
                 locked = true;
             }
             uint references = (uint)(*(int*)((nint)self + 4));
@@ -374,7 +374,7 @@ internal partial class Module1
             // throws.
             if (locked)
             {
-                kby(lockId);
+                _Lockit_dtor(lockId);
             }
         }
     }
@@ -433,10 +433,10 @@ internal partial class Module1
 
     /// <summary>
     /// The sign of the field at offset 20 says how the table at offset 16 is owned. Positive means
-    /// it was malloc'd and is freed. Negative goes to fmt. Zero means not owned, and nothing is
-    /// released.
+    /// it was malloc'd and is freed. Negative goes to delete_array. Zero means not owned, and nothing
+    /// is released.
     /// </summary>
-    internal static unsafe void CtypeCharTidy(std.dy* self)
+    internal static unsafe void CtypeCharTidy(std.ctype<sbyte>* self)
     {
         int ownership = *(int*)((nint)self + 20);
         if (0 < ownership)
@@ -445,11 +445,11 @@ internal partial class Module1
         }
         else if (ownership < 0)
         {
-            fmt(*(int*)((nint)self + 16));
+            delete_array(*(int*)((nint)self + 16));
         }
     }
 
-    internal static unsafe sbyte CtypeCharToLower(std.dy* self, sbyte _Ch)
+    internal static unsafe sbyte CtypeCharToLower(std.ctype<sbyte>* self, sbyte _Ch)
     {
         return (sbyte)_Tolower((byte)_Ch, (_Ctypevec*)((nint)self + 8));
     }
@@ -457,7 +457,7 @@ internal partial class Module1
     /// <summary>
     /// Converts [_First, _Last) in place and returns _Last. An empty range changes nothing.
     /// </summary>
-    internal static unsafe sbyte* CtypeCharToLower(std.dy* self, sbyte* _First, sbyte* _Last)
+    internal static unsafe sbyte* CtypeCharToLower(std.ctype<sbyte>* self, sbyte* _First, sbyte* _Last)
     {
         _Ctypevec* table = (_Ctypevec*)((nint)self + 8);
         for (; _First != _Last; _First++)
@@ -467,7 +467,7 @@ internal partial class Module1
         return _First;
     }
 
-    internal static unsafe sbyte CtypeCharToUpper(std.dy* self, sbyte _Ch)
+    internal static unsafe sbyte CtypeCharToUpper(std.ctype<sbyte>* self, sbyte _Ch)
     {
         return (sbyte)_Toupper((byte)_Ch, (_Ctypevec*)((nint)self + 8));
     }
@@ -475,7 +475,7 @@ internal partial class Module1
     /// <summary>
     /// Converts [_First, _Last) in place and returns _Last.
     /// </summary>
-    internal static unsafe sbyte* CtypeCharToUpper(std.dy* self, sbyte* _First, sbyte* _Last)
+    internal static unsafe sbyte* CtypeCharToUpper(std.ctype<sbyte>* self, sbyte* _First, sbyte* _Last)
     {
         _Ctypevec* table = (_Ctypevec*)((nint)self + 8);
         for (; _First != _Last; _First++)
@@ -488,18 +488,18 @@ internal partial class Module1
     /// <summary>
     /// One byte maps to one char unchanged, so _Default in CtypeCharNarrow is never needed.
     /// </summary>
-    internal static unsafe sbyte CtypeCharWiden(std.dy* self, sbyte _Byte)
+    internal static unsafe sbyte CtypeCharWiden(std.ctype<sbyte>* self, sbyte _Byte)
     {
         return _Byte;
     }
 
-    internal static unsafe sbyte CtypeCharNarrow(std.dy* self, sbyte _Ch, sbyte _Default)
+    internal static unsafe sbyte CtypeCharNarrow(std.ctype<sbyte>* self, sbyte _Ch, sbyte _Default)
     {
         return _Ch;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool CtypeWideIs(std.dz* self, short _Maskval, [MarshalAs(UnmanagedType.U2)] char _Ch)
+    internal static unsafe bool CtypeWideIs(std.ctype<char>* self, short _Maskval, [MarshalAs(UnmanagedType.U2)] char _Ch)
     {
         return (short)(_Getwctype(_Ch, (_Ctypevec*)((nint)self + 8)) & _Maskval) != 0;
     }
@@ -508,13 +508,13 @@ internal partial class Module1
     /// Fills _Dest with one class mask per char of [_First, _Last). _Dest must hold that many
     /// entries.
     /// </summary>
-    internal static unsafe char* CtypeWideIs(std.dz* self, char* _First, char* _Last, short* _Dest)
+    internal static unsafe char* CtypeWideIs(std.ctype<char>* self, char* _First, char* _Last, short* _Dest)
     {
         return _Getwctypes(_First, _Last, _Dest, (_Ctypevec*)((nint)self + 8));
     }
 
     [return: MarshalAs(UnmanagedType.U2)]
-    internal static unsafe char CtypeWideToLower(std.dz* self, [MarshalAs(UnmanagedType.U2)] char _Ch)
+    internal static unsafe char CtypeWideToLower(std.ctype<char>* self, [MarshalAs(UnmanagedType.U2)] char _Ch)
     {
         return _Towlower(_Ch, (_Ctypevec*)((nint)self + 8));
     }
@@ -522,7 +522,7 @@ internal partial class Module1
     /// <summary>
     /// Converts [_First, _Last) in place and returns _Last.
     /// </summary>
-    internal static unsafe char* CtypeWideToLower(std.dz* self, char* _First, char* _Last)
+    internal static unsafe char* CtypeWideToLower(std.ctype<char>* self, char* _First, char* _Last)
     {
         _Ctypevec* table = (_Ctypevec*)((nint)self + 8);
         for (; _First != _Last; _First++)
@@ -533,12 +533,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U2)]
-    internal static unsafe char CtypeWideToUpper(std.dz* self, [MarshalAs(UnmanagedType.U2)] char _Ch)
+    internal static unsafe char CtypeWideToUpper(std.ctype<char>* self, [MarshalAs(UnmanagedType.U2)] char _Ch)
     {
         return _Towupper(_Ch, (_Ctypevec*)((nint)self + 8));
     }
 
-    internal static unsafe char* CtypeWideToUpper(std.dz* self, char* _First, char* _Last)
+    internal static unsafe char* CtypeWideToUpper(std.ctype<char>* self, char* _First, char* _Last)
     {
         _Ctypevec* table = (_Ctypevec*)((nint)self + 8);
         for (; _First != _Last; _First++)
@@ -549,7 +549,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool CtypeUShortIs(std.ea* self, short _Maskval, ushort _Ch)
+    internal static unsafe bool CtypeUShortIs(std.ctype<ushort>* self, short _Maskval, ushort _Ch)
     {
         return (short)(_Getwctype((char)_Ch, (_Ctypevec*)((nint)self + 8)) & _Maskval) != 0;
     }
@@ -557,12 +557,12 @@ internal partial class Module1
     /// <summary>
     /// Same as the char overload, with the ushort buffer read as chars.
     /// </summary>
-    internal static unsafe ushort* CtypeUShortIs(std.ea* self, ushort* _First, ushort* _Last, short* _Dest)
+    internal static unsafe ushort* CtypeUShortIs(std.ctype<ushort>* self, ushort* _First, ushort* _Last, short* _Dest)
     {
         return (ushort*)_Getwctypes((char*)_First, (char*)_Last, _Dest, (_Ctypevec*)((nint)self + 8));
     }
 
-    internal static unsafe ushort CtypeUShortToLower(std.ea* self, ushort _Ch)
+    internal static unsafe ushort CtypeUShortToLower(std.ctype<ushort>* self, ushort _Ch)
     {
         return _Towlower((char)_Ch, (_Ctypevec*)((nint)self + 8));
     }
@@ -570,7 +570,7 @@ internal partial class Module1
     /// <summary>
     /// Converts [_First, _Last) in place and returns _Last.
     /// </summary>
-    internal static unsafe ushort* CtypeUShortToLower(std.ea* self, ushort* _First, ushort* _Last)
+    internal static unsafe ushort* CtypeUShortToLower(std.ctype<ushort>* self, ushort* _First, ushort* _Last)
     {
         _Ctypevec* table = (_Ctypevec*)((nint)self + 8);
         for (; _First != _Last; _First++)
@@ -580,12 +580,12 @@ internal partial class Module1
         return _First;
     }
 
-    internal static unsafe ushort CtypeUShortToUpper(std.ea* self, ushort _Ch)
+    internal static unsafe ushort CtypeUShortToUpper(std.ctype<ushort>* self, ushort _Ch)
     {
         return _Towupper((char)_Ch, (_Ctypevec*)((nint)self + 8));
     }
 
-    internal static unsafe ushort* CtypeUShortToUpper(std.ea* self, ushort* _First, ushort* _Last)
+    internal static unsafe ushort* CtypeUShortToUpper(std.ctype<ushort>* self, ushort* _First, ushort* _Last)
     {
         _Ctypevec* table = (_Ctypevec*)((nint)self + 8);
         for (; _First != _Last; _First++)
@@ -2003,7 +2003,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void InitDeviceDetailData()
     {
-        ans = (_SP_DEVICE_INTERFACE_DETAIL_DATA_W*)@new(6u);
+        DeviceDetailData = (_SP_DEVICE_INTERFACE_DETAIL_DATA_W*)@new(6u);
     }
 
     internal static void InitAnq()
