@@ -63,7 +63,7 @@ namespace CustomerSW
                     setMemoryRegion(ucRegion, null);
 
                 }
-                x = (byte)unchecked((uint)(x + 1));          
+                x = (byte)(x + 1);
             }
             while (x < 6u);
         }
@@ -90,15 +90,15 @@ namespace CustomerSW
                     c = s[s.Length - idx - 1];
                     if (c >= 'A' && c <= 'F')
                     {
-                        c -= (char)((int)55);
+                        c -= (char)55;
                     }
                     else if (c >= 'a' && c <= 'f')
                     {
-                        c -= (char)((int)87);
+                        c -= (char)87;
                     }
                     else
                     {
-                        c -= (char)((int)48);
+                        c -= (char)48;
                     }
                     HexNum += (uint)(c * pow);
 
@@ -106,7 +106,7 @@ namespace CustomerSW
                     // weighs 16 times more. Its range is unsigned 32-bit, which holds 8 hex
                     // digits.
                     pow *= 16;
-                    idx = (byte)unchecked((uint)(idx + 1));
+                    idx = (byte)(idx + 1);
                 }
                 while (idx < s.Length);
             }
@@ -188,16 +188,16 @@ namespace CustomerSW
                 while (*bytes != 0);
             }
             len = (int)(bytes - bytes_Input);
-            i = (int)0;
+            i = 0;
 
-            if ((int)i < len)
+            if (i < len)
             {
                 do
                 {
                     result = string.Concat(result, (char)(byte)bytes_Input[i]);
-                    i = unchecked((int)(i + 1));
+                    i = unchecked(i + 1);
                 }
-                while ((int)i < len);
+                while (i < len);
             }
             return result;
         }
@@ -239,7 +239,7 @@ namespace CustomerSW
             int i;
             string[] coms = System.IO.Ports.SerialPort.GetPortNames();
             i = 0;
-            if ((int)i < checked(coms.Length))
+            if (i < coms.Length)
             {
                 do
                 {
@@ -247,9 +247,9 @@ namespace CustomerSW
                     {
                         return true;
                     }
-                    i = (int)unchecked(i + 1);
+                    i = unchecked(i + 1);
                 }
-                while ((int)i < checked(coms.Length));
+                while (i < coms.Length);
             }
             return false;
         }
@@ -274,7 +274,7 @@ namespace CustomerSW
         /// </summary>
         private byte getDeviceToggleType()
         {
-            if ((int)(factoryDefaultMenuDefs[1] & Module1.CHANNEL_TOGGLE_QL) != 0)
+            if ((factoryDefaultMenuDefs[1] & Module1.CHANNEL_TOGGLE_QL) != 0)
             {
                 if ((sModel == "UHW507") || (sModel == "FHW507") 
                     || ((sModel == "UHW505") || (sModel == "FHW505")) 
@@ -300,7 +300,7 @@ namespace CustomerSW
         [return: MarshalAs(UnmanagedType.U1)]
         private bool hasListenThrough()
         {
-            if ((int)(factoryDefaultMenuDefs[1] & Module1.LISTEN_THRU_STATE) == 0)
+            if ((factoryDefaultMenuDefs[1] & Module1.LISTEN_THRU_STATE) == 0)
             {
                 return false;
             }
@@ -401,7 +401,7 @@ namespace CustomerSW
         [return: MarshalAs(UnmanagedType.U1)]
         private bool hasMicSensitivityQL()
         {
-            if ((int)(factoryDefaultMenuDefs[1] & Module1.VOX_QL) == 0)
+            if ((factoryDefaultMenuDefs[1] & Module1.VOX_QL) == 0)
             {
                 return false;
             }
@@ -535,17 +535,17 @@ namespace CustomerSW
             {
                 //Collect menu definition options
 
-                string gsRawPN = getRawPN();
+                string devicePN = getRawPN();
                 // With the keep-PN box checked, the part number captured at the start is written
                 // back when the device reports a different one. When none was captured (rdDevice
                 // clears it), there is nothing to write back.
-                if (gsRawPN != gsInitRawPN && savPnChkBx.Checked && gsInitRawPN != "")
+                if (devicePN != gsInitRawPN && savPnChkBx.Checked && gsInitRawPN != "")
                 {
-                    gsRawPN = gsInitRawPN;
-                    setRawPN(gsRawPN);
+                    devicePN = gsInitRawPN;
+                    setRawPN(devicePN);
                 }
-                prgDevicePN.Text = gsRawPN;
-                PN_textBox.Text = gsRawPN;
+                prgDevicePN.Text = devicePN;
+                PN_textBox.Text = devicePN;
                 derivedDevicePN.Text = getProductPNFromSerial();
 
                 getFWBuildDate();
@@ -1241,14 +1241,14 @@ namespace CustomerSW
             //Note: System was set up for 9 extensions which basically exceeds Alpha control, so 
             //I choose to do the radioBtn approach instead
 
-            int j;
-            int k;
-            int l;
-            int m;
-            int n;
-            int o;
-            int p;
-            int q;
+            int ch1;
+            int ch2;
+            int ch3;
+            int ch4;
+            int ch5;
+            int ch6;
+            int ch7;
+            int ch8;
             string ext;
             byte i;
             byte idx;
@@ -1280,32 +1280,32 @@ namespace CustomerSW
             }
 
             //display both the PBX list and the Headset List
-            j = 1;
-            k = 2;
-            l = 3;
-            m = 4;
-            n = 5;
-            o = 6;
-            p = 7;
-            q = 8;
-            i = (byte)j;
+            ch1 = 1;
+            ch2 = 2;
+            ch3 = 3;
+            ch4 = 4;
+            ch5 = 5;
+            ch6 = 6;
+            ch7 = 7;
+            ch8 = 8;
+            i = (byte)ch1;
             idx = 0;
             // i runs from 1 to 8. When several slots equal the current extension, the last one
             // wins. With no match, idx stays 0 and channel 1 is selected.
             do
             {
                 ext = getExtList(i);
-                if ((int)i == 1)
+                if (i == 1)
                 {
-                    noOfChannelsUpDown.Value = (decimal)j;
+                    noOfChannelsUpDown.Value = ch1;
                     TxtBoxExtension_1.Text = ext;
                     TxtBoxExtension_1.Visible = true;
                     if (curExt == ext)
                     {
-                        idx = (byte)0;
+                        idx = 0;
                     }
                 }
-                else if ((int)i == 2)
+                else if (i == 2)
                 {
                     if (ext.Length == 0)
                     {
@@ -1315,7 +1315,7 @@ namespace CustomerSW
                     }
                     else
                     {
-                        noOfChannelsUpDown.Value = (decimal)k;
+                        noOfChannelsUpDown.Value = ch2;
                         TxtBoxExtension_2.Enabled = true;
                         TxtBoxExtension_2.Visible = true;
                         LabelCh2.Visible = true;
@@ -1324,10 +1324,10 @@ namespace CustomerSW
                     TxtBoxExtension_2.Text = ext;
                     if (curExt == ext)
                     {
-                        idx = (byte)1;
+                        idx = 1;
                     }
                 }
-                else if ((int)i == 3)
+                else if (i == 3)
                 {
 
                     if (ext.Length == 0)
@@ -1339,18 +1339,18 @@ namespace CustomerSW
 
                     else
                     {
-                        noOfChannelsUpDown.Value = (decimal)l;
+                        noOfChannelsUpDown.Value = ch3;
                         TxtBoxExtension_3.Enabled = true;
                         TxtBoxExtension_3.Visible = true;
                         LabelCh3.Visible = true;
                     }
                     if (curExt == ext)
                     {
-                        idx = (byte)2;
+                        idx = 2;
                     }
                     TxtBoxExtension_3.Text = ext;
                 }
-                else if ((int)i == 4)
+                else if (i == 4)
                 {
 
                     if (ext.Length == 0)
@@ -1362,18 +1362,18 @@ namespace CustomerSW
 
                     else
                     {
-                        noOfChannelsUpDown.Value = (decimal)m;
+                        noOfChannelsUpDown.Value = ch4;
                         TxtBoxExtension_4.Enabled = true;
                         TxtBoxExtension_4.Visible = true;
                         LabelCh4.Visible = true;
                     }
                     if (curExt == ext)
                     {
-                        idx = (byte)3;
+                        idx = 3;
                     }
                     TxtBoxExtension_4.Text = ext;
                 }
-                else if ((int)i == 5)
+                else if (i == 5)
                 {
 
                     if (ext.Length == 0)
@@ -1385,18 +1385,18 @@ namespace CustomerSW
 
                     else
                     {
-                        noOfChannelsUpDown.Value = (decimal)n;
+                        noOfChannelsUpDown.Value = ch5;
                         TxtBoxExtension_5.Enabled = true;
                         TxtBoxExtension_5.Visible = true;
                         LabelCh5.Visible = true;
                     }
                     if (curExt == ext)
                     {
-                        idx = (byte)4;
+                        idx = 4;
                     }
                     TxtBoxExtension_5.Text = ext;
                 }
-                else if ((int)i == 6)
+                else if (i == 6)
                 {
 
                     if (ext.Length == 0)
@@ -1408,18 +1408,18 @@ namespace CustomerSW
 
                     else
                     {
-                        noOfChannelsUpDown.Value = (decimal)o;
+                        noOfChannelsUpDown.Value = ch6;
                         TxtBoxExtension_6.Enabled = true;
                         TxtBoxExtension_6.Visible = true;
                         LabelCh6.Visible = true;
                     }
                     if (curExt == ext)
                     {
-                        idx = (byte)5;
+                        idx = 5;
                     }
                     TxtBoxExtension_6.Text = ext;
                 }
-                else if ((int)i == 7)
+                else if (i == 7)
                 {
 
                     if (ext.Length == 0)
@@ -1432,18 +1432,18 @@ namespace CustomerSW
 
                     else
                     {
-                        noOfChannelsUpDown.Value = (decimal)p;
+                        noOfChannelsUpDown.Value = ch7;
                         TxtBoxExtension_7.Enabled = true;
                         TxtBoxExtension_7.Visible = true;
                         LabelCh7.Visible = true;
                     }
                     if (curExt == ext)
                     {
-                        idx = (byte)6;
+                        idx = 6;
                     }
                     TxtBoxExtension_7.Text = ext;
                 }
-                else if ((int)i == 8)
+                else if (i == 8)
                 {
 
                     if (ext.Length == 0)
@@ -1456,7 +1456,7 @@ namespace CustomerSW
 
                     else
                     {
-                        noOfChannelsUpDown.Value = (decimal)q;
+                        noOfChannelsUpDown.Value = ch8;
                         TxtBoxExtension_8.Enabled = true;
                         TxtBoxExtension_8.Visible = true;
 
@@ -1464,14 +1464,14 @@ namespace CustomerSW
                     }
                     if (curExt == ext)
                     {
-                        idx = (byte)7;
+                        idx = 7;
                     }
                     TxtBoxExtension_8.Text = ext;
                 }
                 // SelectedIndex is set on every pass. The combo box must already hold at least
                 // idx+1 items, or the setter throws ArgumentOutOfRangeException.
-                curChanCmboBx.SelectedIndex = (int)idx;
-                i = (byte)unchecked((uint)(i + 1));
+                curChanCmboBx.SelectedIndex = idx;
+                i = (byte)(i + 1);
             }
             while (i < 9u);
         }
@@ -1483,10 +1483,8 @@ namespace CustomerSW
         private void setDefaultChannelInfo()
         {
             //display both the PBX list and the Headset List
-            int n = 3;
-
             headSetListradioBtn.Checked = true;
-            noOfChannelsUpDown.Value = (decimal)n;
+            noOfChannelsUpDown.Value = 3;
             TxtBoxExtension_1.Text = "6301";
             TxtBoxExtension_1.Enabled = true;
             TxtBoxExtension_1.Visible = true;
