@@ -497,12 +497,12 @@ namespace CustomerSW
             // 251 is 0xFB, which is ~0x04. Bit 2 of startUpConfig is cleared when the start-up
             // channel equals the total and set otherwise. The other bits stay as they were.
             if (this.iStartUpChan == this.iChTotal)
-                this.startUpConfig &= (byte)(251);
+                this.startUpConfig &= 251;
             else
-                this.startUpConfig |= (byte)(4);
+                this.startUpConfig |= 4;
 
             // The start-up channel is sent only when bit 2 was set just above.
-            if ((this.startUpConfig & (byte)(0x04)) > 0)
+            if ((this.startUpConfig & 0x04) > 0)
             {
                 setStartUpChannel();
 
@@ -558,8 +558,7 @@ namespace CustomerSW
             {
                 newAppLblStr = "Update Available";
                 MessageBox.Show("Application Update Available");
-                Color colorIdle = Color.FromArgb(255, 0, 0);
-                this.appRevLbl.BackColor = colorIdle;
+                this.appRevLbl.BackColor = Color.FromArgb(255, 0, 0);
                 menuFwStatLbl.Visible = true;
                 adminFwStatLbl.Visible = true;
                 progFwStatLbl.Visible = true;
@@ -585,21 +584,18 @@ namespace CustomerSW
             {
                 newAppLblStr = "Update Available";
                 MessageBox.Show("Firmware Update Available\nUpdate device to insure all software functionality is supported");
-                Color colorIdle = Color.FromArgb(255, 0, 0);
-                this.appRevLbl.BackColor = colorIdle;
+                this.appRevLbl.BackColor = Color.FromArgb(255, 0, 0);
             }
             else if (newRev < Convert.ToInt32(sAppRev, 10))
             {
                 MessageBox.Show("Your device outdates your Evrira customer software." + "\n" + "New software may be available at www.device-vendor.example/software");
                 newAppLblStr = "Update Software";
-                Color colorIdle = Color.FromArgb(255, 255, 0);
-                this.appRevLbl.BackColor = colorIdle;
+                this.appRevLbl.BackColor = Color.FromArgb(255, 255, 0);
             }
             else
             {
                 newAppLblStr = "Firmware Current";
-                Color colorIdle = Color.FromArgb(220, 220, 220);
-                this.appRevLbl.BackColor = colorIdle;
+                this.appRevLbl.BackColor = Color.FromArgb(220, 220, 220);
             }
 
             // All four status labels show the same text so every panel agrees.
@@ -628,9 +624,9 @@ namespace CustomerSW
             int y, i, j;
             string[] keyNames = null, subKeyNames = null;
             RegistryKey serialVID_PID = null;
-            RegistryKey portName = null;
-            string Coms = null;
-            string[] COMs = { };
+            RegistryKey localMachine = null;
+            string comPort = null;
+            string[] comPorts = { };
             string[] portsList;
 
             try
@@ -657,17 +653,17 @@ namespace CustomerSW
                             // the other instances are still scanned.
                             try
                             {
-                                portName = Registry.LocalMachine;
+                                localMachine = Registry.LocalMachine;
                                 serialPortAddress = serialVID_PID.OpenSubKey(name + "\\Device Parameters");
-                                Coms = Convert.ToString(serialPortAddress.GetValue("PortName")); // retrieve COM-Port path
+                                comPort = Convert.ToString(serialPortAddress.GetValue("PortName")); // retrieve COM-Port path
                                 for (y = 0; y < portsList.Length; y++)
                                 {
-                                    if (portsList[y].ToString() == Coms.ToString())
+                                    if (portsList[y].ToString() == comPort.ToString())
                                     {
                                         // The array grows by one per match; the number of ports is
                                         // small.
-                                        Array.Resize(ref COMs, COMs.Length + 1);
-                                        COMs[COMs.Length - 1] = Coms;
+                                        Array.Resize(ref comPorts, comPorts.Length + 1);
+                                        comPorts[comPorts.Length - 1] = comPort;
                                         break;
                                     }
                                 }
@@ -693,9 +689,9 @@ namespace CustomerSW
 
             // Sorting is by string, not by number: { "COM10", "COM3" } stays in that order because
             // "COM1" sorts before "COM3".
-            Array.Sort(COMs);
+            Array.Sort(comPorts);
 
-            return COMs;
+            return comPorts;
         }
 
         /// <summary>
@@ -863,19 +859,19 @@ namespace CustomerSW
             string voiceFile;
             if (iProduct == (int)productStyle.UNDEF)
             {
-                voiceFile = "490-4015-00";
+                voiceFile = vpPNAB1;
             }
             else if (iProduct == (int)productStyle.ANALOG_BS)
             {
-                voiceFile = "490-4089-00";
+                voiceFile = vpPNAB2;
             }
             else if (iProduct == (int)productStyle.ANALOG_HS)
             {
-                voiceFile = "490-4101-00";
+                voiceFile = vpPNH6;
             }
             else
             {
-                voiceFile = "490-4022-00";
+                voiceFile = vpPNOther;
             }
           
             String name = "Firmware" + "\\" + voiceFile;
@@ -1010,11 +1006,11 @@ namespace CustomerSW
             {
                 if(this.LtStartUpChkBx.Checked)
                 {
-                    this.startUpLT = (byte)(156);
+                    this.startUpLT = 156;
                 }
                 else
                 {
-                    this.ucLtLvl = (byte)(156);
+                    this.ucLtLvl = 156;
                 }
                     
             }
@@ -1026,11 +1022,11 @@ namespace CustomerSW
             {
                 if (this.LtStartUpChkBx.Checked)
                 {
-                    this.startUpLT = (byte)(246);
+                    this.startUpLT = 246;
                 }
                 else
                 {
-                    this.ucLtLvl = (byte)(246);
+                    this.ucLtLvl = 246;
                 }
             }
         }
@@ -1041,11 +1037,11 @@ namespace CustomerSW
             {
                 if (this.LtStartUpChkBx.Checked)
                 {
-                    this.startUpLT = (byte)(251);
+                    this.startUpLT = 251;
                 }
                 else
                 {
-                    this.ucLtLvl = (byte)(251);
+                    this.ucLtLvl = 251;
                 }
             }
         }
@@ -1056,11 +1052,11 @@ namespace CustomerSW
             {
                 if (this.LtStartUpChkBx.Checked)
                 {
-                    this.startUpLT = (byte)(0);
+                    this.startUpLT = 0;
                 }
                 else
                 {
-                    this.ucLtLvl = (byte)(0);
+                    this.ucLtLvl = 0;
                 }
             }
         }
@@ -1071,11 +1067,11 @@ namespace CustomerSW
             {
                 if (this.LtStartUpChkBx.Checked)
                 {
-                    this.startUpLT = (byte)(5);
+                    this.startUpLT = 5;
                 }
                 else
                 {
-                    this.ucLtLvl = (byte)(5);
+                    this.ucLtLvl = 5;
                 }
             }
         }
@@ -1086,11 +1082,11 @@ namespace CustomerSW
             {
                 if (this.LtStartUpChkBx.Checked)
                 {
-                    this.startUpLT = (byte)(10);
+                    this.startUpLT = 10;
                 }
                 else
                 {
-                    this.ucLtLvl = (byte)(10);
+                    this.ucLtLvl = 10;
                 }
             }
         }
@@ -1109,16 +1105,16 @@ namespace CustomerSW
                 {
                     if(this.hasAUTOVOXENHANCED())
                     {
-                        this.ucMicLvl = (byte)13;
+                        this.ucMicLvl = 13;
                     }
                     else
                     {
-                        this.ucMicLvl = (byte)12;
+                        this.ucMicLvl = 12;
                     }
                 }
                 else
                 {
-                    this.ucMicLvl = (byte)11;
+                    this.ucMicLvl = 11;
                 }
                 
             }
@@ -1132,16 +1128,16 @@ namespace CustomerSW
                 {
                     if (this.hasAUTOVOXENHANCED())
                     {
-                        this.ucMicLvl = (byte)0;
+                        this.ucMicLvl = 0;
                     }
                     else
                     {
-                        this.ucMicLvl = (byte)0;
+                        this.ucMicLvl = 0;
                     }
                 }
                 else
                 {
-                    this.ucMicLvl = (byte)0;
+                    this.ucMicLvl = 0;
                 }
               
             }
@@ -1155,16 +1151,16 @@ namespace CustomerSW
                 {
                     if (this.hasAUTOVOXENHANCED())
                     {
-                        this.ucMicLvl = (byte)1;
+                        this.ucMicLvl = 1;
                     }
                     else
                     {
-                        this.ucMicLvl = (byte)1;
+                        this.ucMicLvl = 1;
                     }
                 }
                 else
                 {
-                    this.ucMicLvl = (byte)1;
+                    this.ucMicLvl = 1;
                 }
 
 
@@ -1179,16 +1175,16 @@ namespace CustomerSW
                 {
                     if (this.hasAUTOVOXENHANCED())
                     {
-                        this.ucMicLvl = (byte)2;
+                        this.ucMicLvl = 2;
                     }
                     else
                     {
-                        this.ucMicLvl = (byte)2;
+                        this.ucMicLvl = 2;
                     }
                 }
                 else
                 {
-                    this.ucMicLvl = (byte)2;
+                    this.ucMicLvl = 2;
                 }
                
             }
@@ -1202,16 +1198,16 @@ namespace CustomerSW
                 {
                     if (this.hasAUTOVOXENHANCED())
                     {
-                        this.ucMicLvl = (byte)3;
+                        this.ucMicLvl = 3;
                     }
                     else
                     {
-                        this.ucMicLvl = (byte)3;
+                        this.ucMicLvl = 3;
                     }
                 }
                 else
                 {
-                    this.ucMicLvl = (byte)3;
+                    this.ucMicLvl = 3;
                 }
                 
             }
@@ -1225,7 +1221,7 @@ namespace CustomerSW
         {
             if (this.micAutoNRBtn.Checked)
             {
-                this.ucMicLvl = (byte)4;
+                this.ucMicLvl = 4;
                 
             }
         }
@@ -1239,16 +1235,16 @@ namespace CustomerSW
                 {
                     if (this.hasAUTOVOXENHANCED())
                     {
-                        this.ucMicLvl = (byte)5;
+                        this.ucMicLvl = 5;
                     }
                     else
                     {
-                        this.ucMicLvl = (byte)4;
+                        this.ucMicLvl = 4;
                     }
                 }
                 else
                 {
-                    this.ucMicLvl = (byte)4;
+                    this.ucMicLvl = 4;
                 }
            
             }
@@ -1262,16 +1258,16 @@ namespace CustomerSW
                 {
                     if (this.hasAUTOVOXENHANCED())
                     {
-                        this.ucMicLvl = (byte)6;
+                        this.ucMicLvl = 6;
                     }
                     else
                     {
-                        this.ucMicLvl = (byte)5;
+                        this.ucMicLvl = 5;
                     }
                 }
                 else
                 {
-                    this.ucMicLvl = (byte)5;
+                    this.ucMicLvl = 5;
                 }
           
             }
@@ -1288,11 +1284,11 @@ namespace CustomerSW
                 {
                     if (this.hasAUTOVOXENHANCED())
                     {
-                        this.ucMicLvl = (byte)7;
+                        this.ucMicLvl = 7;
                     }
                     else
                     {
-                        this.ucMicLvl = (byte)6;
+                        this.ucMicLvl = 6;
                     }
                 }
                    
