@@ -576,9 +576,7 @@ namespace CustomerSW
     {
       // The defaults file is found by product name under the Defaults folder, so the label text
       // must match the file name.
-      string filePath = "Defaults\\" + menuProdLbl.Text + "_Defaults.txt";
-
-      readMenuFile(filePath);
+      readMenuFile("Defaults\\" + menuProdLbl.Text + "_Defaults.txt");
      
     }
 
@@ -616,7 +614,7 @@ namespace CustomerSW
           break;
 
         case 3:
-          if (e.UserState == (string)"0")
+          if (e.UserState == "0")
           {
             programProgBar.ForeColor = System.Drawing.SystemColors.Highlight;
             programProgBar.Value = 0;
@@ -1025,7 +1023,7 @@ namespace CustomerSW
         {
           // Type 1 and the mini type count as base stations here, and loading menus from a file is
           // refused for them.
-          case 1:
+          case (int)productStyle.DECT_BS:
           case typeABSMini:
             MessageBox.Show("Loading menus from a file is not currently supported for base stations.");
             closeComs();

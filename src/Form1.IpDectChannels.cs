@@ -46,8 +46,6 @@ namespace CustomerSW
 		/// </summary>
 		private void headSetListradioBtn_CheckedChanged(object sender, System.EventArgs e)
 		{
-			// nVal is used only in the else branch, to put the spinner back to one channel.
-			decimal nVal = 0;
 			const int ch1 = 1;
 			const int ch2 = 2;
 			const int ch3 = 3;
@@ -371,12 +369,11 @@ namespace CustomerSW
 				curChanCmboBx.Items.Clear();
 				curChanCmboBx.Items.Add("Channel 1");
 				curChanCmboBx.SelectedIndex = 0;
-				nVal = 1;
 				// Assigning a different value raises noOfChannelsUpDown_ValueChanged, which hides
 				// the boxes for channels 2 to 8 and rebuilds both channel lists for one channel.
 				// If the value is already 1, no event fires, and only the changes made in this
 				// branch apply.
-				noOfChannelsUpDown.Value = nVal;
+				noOfChannelsUpDown.Value = 1;
 				// The spinner is disabled after its value is set, so the count stays at 1 while
 				// headset-list mode is off. It is enabled again only when the radio button is
 				// checked.
@@ -391,14 +388,14 @@ namespace CustomerSW
 		/// </summary>
 		private void noOfChannelsUpDown_ValueChanged(System.Object sender, System.EventArgs e)
 		{
-			const int chNo0 = 1;
-			const int chNo1 = 2;
-			const int chNo2 = 3;
-			const int chNo3 = 4;
-			const int chNo4 = 5;
-			const int chNo5 = 6;
-			const int chNo6 = 7;
-			const int chNo7 = 8;
+			const int ch1 = 1;
+			const int ch2 = 2;
+			const int ch3 = 3;
+			const int ch4 = 4;
+			const int ch5 = 5;
+			const int ch6 = 6;
+			const int ch7 = 7;
+			const int ch8 = 8;
 			// Entry i of chno names channel i + 1. The loop below takes the names from here, so
 			// both lists use identical text.
 			var chno = new string[8];
@@ -415,7 +412,7 @@ namespace CustomerSW
 
 			// As in the checked handler, channel 1 always keeps its field. Each branch shows the
 			// boxes up to the count and hides, disables and empties the ones above it.
-			if (noOfChannelsUpDown.Value == chNo0)
+			if (noOfChannelsUpDown.Value == ch1)
 			{
 				TxtBoxExtension_2.Visible = false;
 				TxtBoxExtension_2.Enabled = false;
@@ -446,7 +443,7 @@ namespace CustomerSW
 				LabelCh8.Visible = false;
 				TxtBoxExtension_8.Text = "";
 			}
-			else if (noOfChannelsUpDown.Value == chNo1)
+			else if (noOfChannelsUpDown.Value == ch2)
 			{
 				TxtBoxExtension_2.Enabled = true;
 				TxtBoxExtension_2.Visible = true;
@@ -476,7 +473,7 @@ namespace CustomerSW
 				LabelCh8.Visible = false;
 				TxtBoxExtension_8.Text = "";
 			}
-			else if (noOfChannelsUpDown.Value == chNo2)
+			else if (noOfChannelsUpDown.Value == ch3)
 			{
 				TxtBoxExtension_2.Enabled = true;
 				TxtBoxExtension_2.Visible = true;
@@ -505,7 +502,7 @@ namespace CustomerSW
 				LabelCh8.Visible = false;
 				TxtBoxExtension_8.Text = "";
 			}
-			else if (noOfChannelsUpDown.Value == chNo3)
+			else if (noOfChannelsUpDown.Value == ch4)
 			{
 				TxtBoxExtension_2.Enabled = true;
 				TxtBoxExtension_2.Visible = true;
@@ -536,7 +533,7 @@ namespace CustomerSW
 				LabelCh8.Visible = false;
 				TxtBoxExtension_8.Text = "";
 			}
-			else if (noOfChannelsUpDown.Value == chNo4)
+			else if (noOfChannelsUpDown.Value == ch5)
 			{
 				TxtBoxExtension_2.Enabled = true;
 				TxtBoxExtension_2.Visible = true;
@@ -564,7 +561,7 @@ namespace CustomerSW
 				TxtBoxExtension_8.Text = "";
 
 			}
-			else if (noOfChannelsUpDown.Value == chNo5)
+			else if (noOfChannelsUpDown.Value == ch6)
 			{
 				TxtBoxExtension_2.Enabled = true;
 				TxtBoxExtension_2.Visible = true;
@@ -591,7 +588,7 @@ namespace CustomerSW
 				TxtBoxExtension_8.Text = "";
 
 			}
-			else if (noOfChannelsUpDown.Value == chNo6)
+			else if (noOfChannelsUpDown.Value == ch7)
 			{
 				TxtBoxExtension_2.Enabled = true;
 				TxtBoxExtension_2.Visible = true;
@@ -616,7 +613,7 @@ namespace CustomerSW
 				LabelCh8.Visible = false;
 				TxtBoxExtension_8.Text = "";
 			}
-			else if (noOfChannelsUpDown.Value == chNo7)
+			else if (noOfChannelsUpDown.Value == ch8)
 			{
 				TxtBoxExtension_2.Enabled = true;
 				TxtBoxExtension_2.Visible = true;
