@@ -18,7 +18,7 @@ namespace CustomerSW
 
         /// <summary>
         /// The one-byte menu levels, in the order they go to and come from the device. The
-        /// DECT out aux setting (bDectOutAux) and auto shutdown (bit 16 of gucDiagBits) travel
+        /// DECT out aux setting (bDectOutAux) and auto shutdown (the 16 bit of gucDiagBits) travel
         /// beside them.
         /// </summary>
         private static readonly deviceParam[] menuLevels =

@@ -294,9 +294,9 @@ namespace StandInDevice
         // The values a model leaves the factory with, or null for an unknown model.
         static Dictionary<string, byte[]> InitialValues(string modelName)
         {
-            var s = new Dictionary<string, byte[]>();
-            void T(string name, string text) => s[name] = Ascii(text);
-            void B(string name, params byte[] bytes) => s[name] = bytes;
+            var values = new Dictionary<string, byte[]>();
+            void T(string name, string text) => values[name] = Ascii(text);
+            void B(string name, params byte[] bytes) => values[name] = bytes;
             void Levels()
             {
                 B("LT_LEVEL", 0x00); B("LT_STARTUP", 0x00); B("MIC_LEVEL", 0x00); B("RADIO", 0x01);
@@ -343,7 +343,7 @@ namespace StandInDevice
             T("CVM_ROLE", "PP");
             for (int r = 0; r <= 5; r++)
                 B("EEPROM_" + r, Enumerable.Range(0, 128).Select(i => (byte)((r * 32 + i) & 0xFF)).ToArray());
-            return s;
+            return values;
         }
     }
 }
