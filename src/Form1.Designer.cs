@@ -438,8 +438,9 @@ namespace CustomerSW
         }
 
         /// <summary>
-        /// Creates every control and component, suspends the layouts that InitializeComponentPart6 resumes, and lays
-        /// out what no other part sets up: the menu strip, the customize page and its newer panels.
+        /// Creates every control and component, suspends the layouts that InitializeComponentPart6
+        /// resumes, and lays out what no other part sets up: the menu strip, the customize page and
+        /// its newer panels.
         /// </summary>
         private void InitializeComponentPart1()
         {
